@@ -541,6 +541,1017 @@ namespace AxTListProLibCtl {
     }
 
     /// <summary>
+    ///This class contains the incoming event parameters for the PreparePageEvent event.
+    ///</summary>
+    public class _DTList8Events_PreparePageEvent {
+        public object printerObject ;
+        public TListProLibCtl.TListPage objCurrPage ;
+
+        public _DTList8Events_PreparePageEvent(object printerObject, TListProLibCtl.TListPage objCurrPage) {
+            this.printerObject = printerObject;
+            this.objCurrPage = objCurrPage;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the AutoDragRequestEvent event.
+    ///</summary>
+    public class _DTList8Events_AutoDragRequestEvent {
+        public int sourceItem ;
+        public short cancel ;
+
+        public _DTList8Events_AutoDragRequestEvent(int sourceItem, short cancel) {
+            this.sourceItem = sourceItem;
+            this.cancel = cancel;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the AutoDragCompleteEvent event.
+    ///</summary>
+    public class _DTList8Events_AutoDragCompleteEvent {
+        public TListProLibCtl.TList sourceControl ;
+        public int lSourceItem ;
+        public int lTargetItem ;
+        public short operation ;
+        public short cancel ;
+
+        public _DTList8Events_AutoDragCompleteEvent(TListProLibCtl.TList sourceControl, int lSourceItem, int lTargetItem, short operation, short cancel) {
+            this.sourceControl = sourceControl;
+            this.lSourceItem = lSourceItem;
+            this.lTargetItem = lTargetItem;
+            this.operation = operation;
+            this.cancel = cancel;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the TitlesResizeEvent event.
+    ///</summary>
+    public class _DTList8Events_TitlesResizeEvent {
+        public TListProLibCtl.TListGrid objGrid ;
+        public short rowOrColumnFlag ;
+        public int lRowOrColumnIndex ;
+        public int lSize ;
+
+        public _DTList8Events_TitlesResizeEvent(TListProLibCtl.TListGrid objGrid, short rowOrColumnFlag, int lRowOrColumnIndex, int lSize) {
+            this.objGrid = objGrid;
+            this.rowOrColumnFlag = rowOrColumnFlag;
+            this.lRowOrColumnIndex = lRowOrColumnIndex;
+            this.lSize = lSize;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the MouseWheelEvent event.
+    ///</summary>
+    public class _DTList8Events_MouseWheelEvent {
+        public short direction ;
+        public short button ;
+        public short shift ;
+        public int x ;
+        public int y ;
+
+        public _DTList8Events_MouseWheelEvent(short direction, short button, short shift, int x, int y) {
+            this.direction = direction;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellRequestEditingEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellRequestEditingEvent {
+        public short cancel ;
+        public object vTextToEdit ;
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public object vOptions ;
+
+        public _DTList8Events_GridCellRequestEditingEvent(short cancel, object vTextToEdit, TListProLibCtl.TListGridCell objGridCell, object vOptions) {
+            this.cancel = cancel;
+            this.vTextToEdit = vTextToEdit;
+            this.objGridCell = objGridCell;
+            this.vOptions = vOptions;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellAfterEditingEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellAfterEditingEvent {
+        public object vEditedText ;
+        public object vConvertedText ;
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public short cancelledBy ;
+
+        public _DTList8Events_GridCellAfterEditingEvent(object vEditedText, object vConvertedText, TListProLibCtl.TListGridCell objGridCell, short cancelledBy) {
+            this.vEditedText = vEditedText;
+            this.vConvertedText = vConvertedText;
+            this.objGridCell = objGridCell;
+            this.cancelledBy = cancelledBy;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellEditingKeyDownEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellEditingKeyDownEvent {
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public short keyCode ;
+        public short shift ;
+
+        public _DTList8Events_GridCellEditingKeyDownEvent(TListProLibCtl.TListGridCell objGridCell, short keyCode, short shift) {
+            this.objGridCell = objGridCell;
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellEditingKeyPressEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellEditingKeyPressEvent {
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public short keyAscii ;
+
+        public _DTList8Events_GridCellEditingKeyPressEvent(TListProLibCtl.TListGridCell objGridCell, short keyAscii) {
+            this.objGridCell = objGridCell;
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellEditingKeyUpEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellEditingKeyUpEvent {
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public short keyCode ;
+        public short shift ;
+
+        public _DTList8Events_GridCellEditingKeyUpEvent(TListProLibCtl.TListGridCell objGridCell, short keyCode, short shift) {
+            this.objGridCell = objGridCell;
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellEditingChangeEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellEditingChangeEvent {
+        public int lItemIndex ;
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public TListProLibCtl.TListEditingChangeInfo objChangeInfo ;
+
+        public _DTList8Events_GridCellEditingChangeEvent(int lItemIndex, TListProLibCtl.TListGridCell objGridCell, TListProLibCtl.TListEditingChangeInfo objChangeInfo) {
+            this.lItemIndex = lItemIndex;
+            this.objGridCell = objGridCell;
+            this.objChangeInfo = objChangeInfo;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the ItemEditingChangeEvent event.
+    ///</summary>
+    public class _DTList8Events_ItemEditingChangeEvent {
+        public int lItemIndex ;
+        public TListProLibCtl.TListEditingChangeInfo objChangeInfo ;
+
+        public _DTList8Events_ItemEditingChangeEvent(int lItemIndex, TListProLibCtl.TListEditingChangeInfo objChangeInfo) {
+            this.lItemIndex = lItemIndex;
+            this.objChangeInfo = objChangeInfo;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the OLEStartDragEvent event.
+    ///</summary>
+    public class _DTList8Events_OLEStartDragEvent {
+        public TListProLibCtl.TListDataObject data ;
+        public int allowedEffects ;
+
+        public _DTList8Events_OLEStartDragEvent(TListProLibCtl.TListDataObject data, int allowedEffects) {
+            this.data = data;
+            this.allowedEffects = allowedEffects;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the OLECompleteDragEvent event.
+    ///</summary>
+    public class _DTList8Events_OLECompleteDragEvent {
+        public int effect ;
+
+        public _DTList8Events_OLECompleteDragEvent(int effect) {
+            this.effect = effect;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the OLEGiveFeedbackEvent event.
+    ///</summary>
+    public class _DTList8Events_OLEGiveFeedbackEvent {
+        public int effect ;
+        public bool defaultCursors ;
+
+        public _DTList8Events_OLEGiveFeedbackEvent(int effect, bool defaultCursors) {
+            this.effect = effect;
+            this.defaultCursors = defaultCursors;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the OLESetDataEvent event.
+    ///</summary>
+    public class _DTList8Events_OLESetDataEvent {
+        public TListProLibCtl.TListDataObject data ;
+        public short dataFormat ;
+
+        public _DTList8Events_OLESetDataEvent(TListProLibCtl.TListDataObject data, short dataFormat) {
+            this.data = data;
+            this.dataFormat = dataFormat;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the ItemActivateEvent event.
+    ///</summary>
+    public class _DTList8Events_ItemActivateEvent {
+        public int lItemIndex ;
+        public int lReserved ;
+
+        public _DTList8Events_ItemActivateEvent(int lItemIndex, int lReserved) {
+            this.lItemIndex = lItemIndex;
+            this.lReserved = lReserved;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the ItemDeactivateEvent event.
+    ///</summary>
+    public class _DTList8Events_ItemDeactivateEvent {
+        public int lItemIndex ;
+        public int lReserved ;
+
+        public _DTList8Events_ItemDeactivateEvent(int lItemIndex, int lReserved) {
+            this.lItemIndex = lItemIndex;
+            this.lReserved = lReserved;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellActivateEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellActivateEvent {
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public int lReserved ;
+
+        public _DTList8Events_GridCellActivateEvent(TListProLibCtl.TListGridCell objGridCell, int lReserved) {
+            this.objGridCell = objGridCell;
+            this.lReserved = lReserved;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridCellDeactivateEvent event.
+    ///</summary>
+    public class _DTList8Events_GridCellDeactivateEvent {
+        public TListProLibCtl.TListGridCell objGridCell ;
+        public int lReserved ;
+
+        public _DTList8Events_GridCellDeactivateEvent(TListProLibCtl.TListGridCell objGridCell, int lReserved) {
+            this.objGridCell = objGridCell;
+            this.lReserved = lReserved;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridRowActivateEvent event.
+    ///</summary>
+    public class _DTList8Events_GridRowActivateEvent {
+        public TListProLibCtl.TListRowDef objGridRow ;
+        public int lReserved ;
+
+        public _DTList8Events_GridRowActivateEvent(TListProLibCtl.TListRowDef objGridRow, int lReserved) {
+            this.objGridRow = objGridRow;
+            this.lReserved = lReserved;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the GridRowDeactivateEvent event.
+    ///</summary>
+    public class _DTList8Events_GridRowDeactivateEvent {
+        public TListProLibCtl.TListRowDef objGridRow ;
+        public int lReserved ;
+
+        public _DTList8Events_GridRowDeactivateEvent(TListProLibCtl.TListRowDef objGridRow, int lReserved) {
+            this.objGridRow = objGridRow;
+            this.lReserved = lReserved;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the DragOverExEvent event.
+    ///</summary>
+    public class _DTList8Events_DragOverExEvent {
+        public TListProLibCtl.TList sourceControl ;
+        public double x ;
+        public double y ;
+        public short state ;
+
+        public _DTList8Events_DragOverExEvent(TListProLibCtl.TList sourceControl, double x, double y, short state) {
+            this.sourceControl = sourceControl;
+            this.x = x;
+            this.y = y;
+            this.state = state;
+        }
+    }
+
+    /// <summary>
+    ///This class contains the incoming event parameters for the DragDropExEvent event.
+    ///</summary>
+    public class _DTList8Events_DragDropExEvent {
+        public TListProLibCtl.TList sourceControl ;
+        public double x ;
+        public double y ;
+
+        public _DTList8Events_DragDropExEvent(TListProLibCtl.TList sourceControl, double x, double y) {
+            this.sourceControl = sourceControl;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DTList8Events_PreparePageEventHandler(object sender, _DTList8Events_PreparePageEvent e);
+    public delegate void _DTList8Events_AutoDragRequestEventHandler(object sender, _DTList8Events_AutoDragRequestEvent e);
+    public delegate void _DTList8Events_AutoDragCompleteEventHandler(object sender, _DTList8Events_AutoDragCompleteEvent e);
+    public delegate void _DTList8Events_TitlesResizeEventHandler(object sender, _DTList8Events_TitlesResizeEvent e);
+    public delegate void _DTList8Events_MouseWheelEventHandler(object sender, _DTList8Events_MouseWheelEvent e);
+    public delegate void _DTList8Events_GridCellRequestEditingEventHandler(object sender, _DTList8Events_GridCellRequestEditingEvent e);
+    public delegate void _DTList8Events_GridCellAfterEditingEventHandler(object sender, _DTList8Events_GridCellAfterEditingEvent e);
+    public delegate void _DTList8Events_GridCellEditingKeyDownEventHandler(object sender, _DTList8Events_GridCellEditingKeyDownEvent e);
+    public delegate void _DTList8Events_GridCellEditingKeyPressEventHandler(object sender, _DTList8Events_GridCellEditingKeyPressEvent e);
+    public delegate void _DTList8Events_GridCellEditingKeyUpEventHandler(object sender, _DTList8Events_GridCellEditingKeyUpEvent e);
+    public delegate void _DTList8Events_GridCellEditingChangeEventHandler(object sender, _DTList8Events_GridCellEditingChangeEvent e);
+    public delegate void _DTList8Events_ItemEditingChangeEventHandler(object sender, _DTList8Events_ItemEditingChangeEvent e);
+    public delegate void _DTList8Events_OLEStartDragEventHandler(object sender, _DTList8Events_OLEStartDragEvent e);
+    public delegate void _DTList8Events_OLECompleteDragEventHandler(object sender, _DTList8Events_OLECompleteDragEvent e);
+    public delegate void _DTList8Events_OLEGiveFeedbackEventHandler(object sender, _DTList8Events_OLEGiveFeedbackEvent e);
+    public delegate void _DTList8Events_OLESetDataEventHandler(object sender, _DTList8Events_OLESetDataEvent e);
+    public delegate void _DTList8Events_ItemActivateEventHandler(object sender, _DTList8Events_ItemActivateEvent e);
+    public delegate void _DTList8Events_ItemDeactivateEventHandler(object sender, _DTList8Events_ItemDeactivateEvent e);
+    public delegate void _DTList8Events_GridCellActivateEventHandler(object sender, _DTList8Events_GridCellActivateEvent e);
+    public delegate void _DTList8Events_GridCellDeactivateEventHandler(object sender, _DTList8Events_GridCellDeactivateEvent e);
+    public delegate void _DTList8Events_GridRowActivateEventHandler(object sender, _DTList8Events_GridRowActivateEvent e);
+    public delegate void _DTList8Events_GridRowDeactivateEventHandler(object sender, _DTList8Events_GridRowDeactivateEvent e);
+    public delegate void _DTList8Events_DragOverExEventHandler(object sender, _DTList8Events_DragOverExEvent e);
+    public delegate void _DTList8Events_DragDropExEventHandler(object sender, _DTList8Events_DragDropExEvent e);
+    public delegate void _DTList8Events_GridColumnTitleClickEventHandler(object sender, _DTList8Events_GridColumnTitleClickEvent e);
+    public delegate void _DTList8Events_GridRowTitleClickEventHandler(object sender, _DTList8Events_GridRowTitleClickEvent e);
+    public delegate void _DTList8Events_GridCornerTitleClickEventHandler(object sender, _DTList8Events_GridCornerTitleClickEvent e);
+    public delegate void _DTList8Events_ShowTooltipEventHandler(object sender, _DTList8Events_ShowTooltipEvent e);
+    public delegate void _DTList8Events_BeforeItemDeactivateEventHandler(object sender, _DTList8Events_BeforeItemDeactivateEvent e);
+    public delegate void _DTList8Events_BeforeGridCellDeactivateEventHandler(object sender, _DTList8Events_BeforeGridCellDeactivateEvent e);
+    public delegate void _DTList8Events_BeforeGridRowDeactivateEventHandler(object sender, _DTList8Events_BeforeGridRowDeactivateEvent e);
+    public delegate void _DTList8Events_MouseDownEventHandler(object sender, _DTList8Events_MouseDownEvent e);
+    public delegate void _DTList8Events_MouseMoveEventHandler(object sender, _DTList8Events_MouseMoveEvent e);
+    public delegate void _DTList8Events_MouseUpEventHandler(object sender, _DTList8Events_MouseUpEvent e);
+    public delegate void _DTList8Events_KeyDownEventHandler(object sender, _DTList8Events_KeyDownEvent e);
+    public delegate void _DTList8Events_KeyPressEventHandler(object sender, _DTList8Events_KeyPressEvent e);
+    public delegate void _DTList8Events_KeyUpEventHandler(object sender, _DTList8Events_KeyUpEvent e);
+    public delegate void _DTList8Events_HScrollEventHandler(object sender, _DTList8Events_HScrollEvent e);
+    public delegate void _DTList8Events_VScrollEventHandler(object sender, _DTList8Events_VScrollEvent e);
+    public delegate void _DTList8Events_AfterEditingEventHandler(object sender, _DTList8Events_AfterEditingEvent e);
+    public delegate void _DTList8Events_EditingKeyDownEventHandler(object sender, _DTList8Events_EditingKeyDownEvent e);
+    public delegate void _DTList8Events_EditingKeyPressEventHandler(object sender, _DTList8Events_EditingKeyPressEvent e);
+    public delegate void _DTList8Events_EditingKeyUpEventHandler(object sender, _DTList8Events_EditingKeyUpEvent e);
+    public delegate void _DTList8Events_CollapseEventHandler(object sender, _DTList8Events_CollapseEvent e);
+    public delegate void _DTList8Events_ExpandEventHandler(object sender, _DTList8Events_ExpandEvent e);
+    public delegate void _DTList8Events_MarkClickEventHandler(object sender, _DTList8Events_MarkClickEvent e);
+    public delegate void _DTList8Events_MarkDblClickEventHandler(object sender, _DTList8Events_MarkDblClickEvent e);
+    public delegate void _DTList8Events_PlusMinusClickEventHandler(object sender, _DTList8Events_PlusMinusClickEvent e);
+    public delegate void _DTList8Events_PlusMinusDblClickEventHandler(object sender, _DTList8Events_PlusMinusDblClickEvent e);
+    public delegate void _DTList8Events_RequestEditingEventHandler(object sender, _DTList8Events_RequestEditingEvent e);
+    public delegate void _DTList8Events_GridCellClickEventHandler(object sender, _DTList8Events_GridCellClickEvent e);
+    public delegate void _DTList8Events_ItemClickEventHandler(object sender, _DTList8Events_ItemClickEvent e);
+    public delegate void _DTList8Events_ItemQueryDataEventHandler(object sender, _DTList8Events_ItemQueryDataEvent e);
+    public delegate void _DTList8Events_OLEDragDropEventHandler(object sender, _DTList8Events_OLEDragDropEvent e);
+    public delegate void _DTList8Events_OLEDragOverEventHandler(object sender, _DTList8Events_OLEDragOverEvent e);
+    public delegate void _DTList8Events_GridCellDblClickEventHandler(object sender, _DTList8Events_GridCellDblClickEvent e);
+    public delegate void _DTList8Events_ItemDblClickEventHandler(object sender, _DTList8Events_ItemDblClickEvent e);
+    public delegate void _DTList8Events_BeginPageEventHandler(object sender, _DTList8Events_BeginPageEvent e);
+    public delegate void _DTList8Events_EndPageEventHandler(object sender, _DTList8Events_EndPageEvent e);
+
+    /// <summary>
+    /// The other half of AxTList: the link to the control and its event sink, and the events that
+    /// AxTListEventMulticaster raises through the RaiseOn methods.
+    /// </summary>
+    public partial class AxTList {
+
+        private TListProLibCtl._DTList8 ocx;
+
+        private AxTListEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        /// <summary>
+        /// The control's class id is the one its interop assembly's coclass carries.
+        /// </summary>
+        public AxTList() :
+                base(typeof(TListProLibCtl.TListClass).GUID.ToString())
+        {
+        }
+
+        public event _DTList8Events_PreparePageEventHandler PreparePage;
+        public event _DTList8Events_AutoDragRequestEventHandler AutoDragRequest;
+        public event _DTList8Events_AutoDragCompleteEventHandler AutoDragComplete;
+        public event _DTList8Events_TitlesResizeEventHandler TitlesResize;
+        public event _DTList8Events_MouseWheelEventHandler MouseWheelEvent;
+        public event _DTList8Events_GridCellRequestEditingEventHandler GridCellRequestEditing;
+        public event _DTList8Events_GridCellAfterEditingEventHandler GridCellAfterEditing;
+        public event _DTList8Events_GridCellEditingKeyDownEventHandler GridCellEditingKeyDown;
+        public event _DTList8Events_GridCellEditingKeyPressEventHandler GridCellEditingKeyPress;
+        public event _DTList8Events_GridCellEditingKeyUpEventHandler GridCellEditingKeyUp;
+        public event _DTList8Events_GridCellEditingChangeEventHandler GridCellEditingChange;
+        public event _DTList8Events_ItemEditingChangeEventHandler ItemEditingChange;
+        public event _DTList8Events_OLEStartDragEventHandler OLEStartDrag;
+        public event _DTList8Events_OLECompleteDragEventHandler OLECompleteDrag;
+        public event _DTList8Events_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        public event _DTList8Events_OLESetDataEventHandler OLESetData;
+        public event _DTList8Events_ItemActivateEventHandler ItemActivate;
+        public event _DTList8Events_ItemDeactivateEventHandler ItemDeactivate;
+        public event _DTList8Events_GridCellActivateEventHandler GridCellActivate;
+        public event _DTList8Events_GridCellDeactivateEventHandler GridCellDeactivate;
+        public event _DTList8Events_GridRowActivateEventHandler GridRowActivate;
+        public event _DTList8Events_GridRowDeactivateEventHandler GridRowDeactivate;
+        public event _DTList8Events_DragOverExEventHandler DragOverEx;
+        public event _DTList8Events_DragDropExEventHandler DragDropEx;
+        public event _DTList8Events_GridColumnTitleClickEventHandler GridColumnTitleClick;
+        public event _DTList8Events_GridRowTitleClickEventHandler GridRowTitleClick;
+        public event _DTList8Events_GridCornerTitleClickEventHandler GridCornerTitleClick;
+        public event _DTList8Events_ShowTooltipEventHandler ShowTooltip;
+        public event _DTList8Events_BeforeItemDeactivateEventHandler BeforeItemDeactivate;
+        public event _DTList8Events_BeforeGridCellDeactivateEventHandler BeforeGridCellDeactivate;
+        public event _DTList8Events_BeforeGridRowDeactivateEventHandler BeforeGridRowDeactivate;
+        public event _DTList8Events_MouseDownEventHandler MouseDownEvent;
+        public event _DTList8Events_MouseMoveEventHandler MouseMoveEvent;
+        public event _DTList8Events_MouseUpEventHandler MouseUpEvent;
+        public event _DTList8Events_KeyDownEventHandler KeyDownEvent;
+        public event _DTList8Events_KeyPressEventHandler KeyPressEvent;
+        public event _DTList8Events_KeyUpEventHandler KeyUpEvent;
+        public event System.EventHandler PictureClick;
+        public event System.EventHandler PictureDblClick;
+        public event System.EventHandler ClickEvent;
+        public event System.EventHandler DblClick;
+        public event _DTList8Events_HScrollEventHandler HScroll;
+        public event _DTList8Events_VScrollEventHandler VScroll;
+        public event _DTList8Events_AfterEditingEventHandler AfterEditing;
+        public event _DTList8Events_EditingKeyDownEventHandler EditingKeyDown;
+        public event _DTList8Events_EditingKeyPressEventHandler EditingKeyPress;
+        public event _DTList8Events_EditingKeyUpEventHandler EditingKeyUp;
+        public event _DTList8Events_CollapseEventHandler Collapse;
+        public event _DTList8Events_ExpandEventHandler ExpandEvent;
+        public event _DTList8Events_MarkClickEventHandler MarkClick;
+        public event _DTList8Events_MarkDblClickEventHandler MarkDblClick;
+        public event _DTList8Events_PlusMinusClickEventHandler PlusMinusClick;
+        public event _DTList8Events_PlusMinusDblClickEventHandler PlusMinusDblClick;
+        public event _DTList8Events_RequestEditingEventHandler RequestEditing;
+        public event _DTList8Events_GridCellClickEventHandler GridCellClick;
+        public event _DTList8Events_ItemClickEventHandler ItemClick;
+        public event _DTList8Events_ItemQueryDataEventHandler ItemQueryData;
+        public event _DTList8Events_OLEDragDropEventHandler OLEDragDrop;
+        public event _DTList8Events_OLEDragOverEventHandler OLEDragOver;
+        public event _DTList8Events_GridCellDblClickEventHandler GridCellDblClick;
+        public event _DTList8Events_ItemDblClickEventHandler ItemDblClick;
+        public event _DTList8Events_BeginPageEventHandler BeginPage;
+        public event _DTList8Events_EndPageEventHandler EndPage;
+
+        protected override void CreateSink()
+        {
+            this.eventMulticaster = new AxTListEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(TListProLibCtl._DTList8Events));
+        }
+
+        protected override void DetachSink()
+        {
+            this.cookie.Disconnect();
+        }
+
+        protected override void AttachInterfaces()
+        {
+            this.ocx = ((TListProLibCtl._DTList8)(this.GetOcx()));
+        }
+
+        internal void RaiseOnPreparePage(object sender, _DTList8Events_PreparePageEvent e)
+        {
+            if ((this.PreparePage != null))
+            {
+                this.PreparePage(sender, e);
+            }
+        }
+
+        internal void RaiseOnAutoDragRequest(object sender, _DTList8Events_AutoDragRequestEvent e)
+        {
+            if ((this.AutoDragRequest != null))
+            {
+                this.AutoDragRequest(sender, e);
+            }
+        }
+
+        internal void RaiseOnAutoDragComplete(object sender, _DTList8Events_AutoDragCompleteEvent e)
+        {
+            if ((this.AutoDragComplete != null))
+            {
+                this.AutoDragComplete(sender, e);
+            }
+        }
+
+        internal void RaiseOnTitlesResize(object sender, _DTList8Events_TitlesResizeEvent e)
+        {
+            if ((this.TitlesResize != null))
+            {
+                this.TitlesResize(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseWheelEvent(object sender, _DTList8Events_MouseWheelEvent e)
+        {
+            if ((this.MouseWheelEvent != null))
+            {
+                this.MouseWheelEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellRequestEditing(object sender, _DTList8Events_GridCellRequestEditingEvent e)
+        {
+            if ((this.GridCellRequestEditing != null))
+            {
+                this.GridCellRequestEditing(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellAfterEditing(object sender, _DTList8Events_GridCellAfterEditingEvent e)
+        {
+            if ((this.GridCellAfterEditing != null))
+            {
+                this.GridCellAfterEditing(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellEditingKeyDown(object sender, _DTList8Events_GridCellEditingKeyDownEvent e)
+        {
+            if ((this.GridCellEditingKeyDown != null))
+            {
+                this.GridCellEditingKeyDown(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellEditingKeyPress(object sender, _DTList8Events_GridCellEditingKeyPressEvent e)
+        {
+            if ((this.GridCellEditingKeyPress != null))
+            {
+                this.GridCellEditingKeyPress(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellEditingKeyUp(object sender, _DTList8Events_GridCellEditingKeyUpEvent e)
+        {
+            if ((this.GridCellEditingKeyUp != null))
+            {
+                this.GridCellEditingKeyUp(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellEditingChange(object sender, _DTList8Events_GridCellEditingChangeEvent e)
+        {
+            if ((this.GridCellEditingChange != null))
+            {
+                this.GridCellEditingChange(sender, e);
+            }
+        }
+
+        internal void RaiseOnItemEditingChange(object sender, _DTList8Events_ItemEditingChangeEvent e)
+        {
+            if ((this.ItemEditingChange != null))
+            {
+                this.ItemEditingChange(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLEStartDrag(object sender, _DTList8Events_OLEStartDragEvent e)
+        {
+            if ((this.OLEStartDrag != null))
+            {
+                this.OLEStartDrag(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLECompleteDrag(object sender, _DTList8Events_OLECompleteDragEvent e)
+        {
+            if ((this.OLECompleteDrag != null))
+            {
+                this.OLECompleteDrag(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLEGiveFeedback(object sender, _DTList8Events_OLEGiveFeedbackEvent e)
+        {
+            if ((this.OLEGiveFeedback != null))
+            {
+                this.OLEGiveFeedback(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLESetData(object sender, _DTList8Events_OLESetDataEvent e)
+        {
+            if ((this.OLESetData != null))
+            {
+                this.OLESetData(sender, e);
+            }
+        }
+
+        internal void RaiseOnItemActivate(object sender, _DTList8Events_ItemActivateEvent e)
+        {
+            if ((this.ItemActivate != null))
+            {
+                this.ItemActivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnItemDeactivate(object sender, _DTList8Events_ItemDeactivateEvent e)
+        {
+            if ((this.ItemDeactivate != null))
+            {
+                this.ItemDeactivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellActivate(object sender, _DTList8Events_GridCellActivateEvent e)
+        {
+            if ((this.GridCellActivate != null))
+            {
+                this.GridCellActivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellDeactivate(object sender, _DTList8Events_GridCellDeactivateEvent e)
+        {
+            if ((this.GridCellDeactivate != null))
+            {
+                this.GridCellDeactivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridRowActivate(object sender, _DTList8Events_GridRowActivateEvent e)
+        {
+            if ((this.GridRowActivate != null))
+            {
+                this.GridRowActivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridRowDeactivate(object sender, _DTList8Events_GridRowDeactivateEvent e)
+        {
+            if ((this.GridRowDeactivate != null))
+            {
+                this.GridRowDeactivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnDragOverEx(object sender, _DTList8Events_DragOverExEvent e)
+        {
+            if ((this.DragOverEx != null))
+            {
+                this.DragOverEx(sender, e);
+            }
+        }
+
+        internal void RaiseOnDragDropEx(object sender, _DTList8Events_DragDropExEvent e)
+        {
+            if ((this.DragDropEx != null))
+            {
+                this.DragDropEx(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridColumnTitleClick(object sender, _DTList8Events_GridColumnTitleClickEvent e)
+        {
+            if ((this.GridColumnTitleClick != null))
+            {
+                this.GridColumnTitleClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridRowTitleClick(object sender, _DTList8Events_GridRowTitleClickEvent e)
+        {
+            if ((this.GridRowTitleClick != null))
+            {
+                this.GridRowTitleClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCornerTitleClick(object sender, _DTList8Events_GridCornerTitleClickEvent e)
+        {
+            if ((this.GridCornerTitleClick != null))
+            {
+                this.GridCornerTitleClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnShowTooltip(object sender, _DTList8Events_ShowTooltipEvent e)
+        {
+            if ((this.ShowTooltip != null))
+            {
+                this.ShowTooltip(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeItemDeactivate(object sender, _DTList8Events_BeforeItemDeactivateEvent e)
+        {
+            if ((this.BeforeItemDeactivate != null))
+            {
+                this.BeforeItemDeactivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeGridCellDeactivate(object sender, _DTList8Events_BeforeGridCellDeactivateEvent e)
+        {
+            if ((this.BeforeGridCellDeactivate != null))
+            {
+                this.BeforeGridCellDeactivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeGridRowDeactivate(object sender, _DTList8Events_BeforeGridRowDeactivateEvent e)
+        {
+            if ((this.BeforeGridRowDeactivate != null))
+            {
+                this.BeforeGridRowDeactivate(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseDownEvent(object sender, _DTList8Events_MouseDownEvent e)
+        {
+            if ((this.MouseDownEvent != null))
+            {
+                this.MouseDownEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseMoveEvent(object sender, _DTList8Events_MouseMoveEvent e)
+        {
+            if ((this.MouseMoveEvent != null))
+            {
+                this.MouseMoveEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseUpEvent(object sender, _DTList8Events_MouseUpEvent e)
+        {
+            if ((this.MouseUpEvent != null))
+            {
+                this.MouseUpEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnKeyDownEvent(object sender, _DTList8Events_KeyDownEvent e)
+        {
+            if ((this.KeyDownEvent != null))
+            {
+                this.KeyDownEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnKeyPressEvent(object sender, _DTList8Events_KeyPressEvent e)
+        {
+            if ((this.KeyPressEvent != null))
+            {
+                this.KeyPressEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnKeyUpEvent(object sender, _DTList8Events_KeyUpEvent e)
+        {
+            if ((this.KeyUpEvent != null))
+            {
+                this.KeyUpEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnPictureClick(object sender, System.EventArgs e)
+        {
+            if ((this.PictureClick != null))
+            {
+                this.PictureClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnPictureDblClick(object sender, System.EventArgs e)
+        {
+            if ((this.PictureDblClick != null))
+            {
+                this.PictureDblClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnClickEvent(object sender, System.EventArgs e)
+        {
+            if ((this.ClickEvent != null))
+            {
+                this.ClickEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnDblClick(object sender, System.EventArgs e)
+        {
+            if ((this.DblClick != null))
+            {
+                this.DblClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnHScroll(object sender, _DTList8Events_HScrollEvent e)
+        {
+            if ((this.HScroll != null))
+            {
+                this.HScroll(sender, e);
+            }
+        }
+
+        internal void RaiseOnVScroll(object sender, _DTList8Events_VScrollEvent e)
+        {
+            if ((this.VScroll != null))
+            {
+                this.VScroll(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterEditing(object sender, _DTList8Events_AfterEditingEvent e)
+        {
+            if ((this.AfterEditing != null))
+            {
+                this.AfterEditing(sender, e);
+            }
+        }
+
+        internal void RaiseOnEditingKeyDown(object sender, _DTList8Events_EditingKeyDownEvent e)
+        {
+            if ((this.EditingKeyDown != null))
+            {
+                this.EditingKeyDown(sender, e);
+            }
+        }
+
+        internal void RaiseOnEditingKeyPress(object sender, _DTList8Events_EditingKeyPressEvent e)
+        {
+            if ((this.EditingKeyPress != null))
+            {
+                this.EditingKeyPress(sender, e);
+            }
+        }
+
+        internal void RaiseOnEditingKeyUp(object sender, _DTList8Events_EditingKeyUpEvent e)
+        {
+            if ((this.EditingKeyUp != null))
+            {
+                this.EditingKeyUp(sender, e);
+            }
+        }
+
+        internal void RaiseOnCollapse(object sender, _DTList8Events_CollapseEvent e)
+        {
+            if ((this.Collapse != null))
+            {
+                this.Collapse(sender, e);
+            }
+        }
+
+        internal void RaiseOnExpandEvent(object sender, _DTList8Events_ExpandEvent e)
+        {
+            if ((this.ExpandEvent != null))
+            {
+                this.ExpandEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnMarkClick(object sender, _DTList8Events_MarkClickEvent e)
+        {
+            if ((this.MarkClick != null))
+            {
+                this.MarkClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnMarkDblClick(object sender, _DTList8Events_MarkDblClickEvent e)
+        {
+            if ((this.MarkDblClick != null))
+            {
+                this.MarkDblClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnPlusMinusClick(object sender, _DTList8Events_PlusMinusClickEvent e)
+        {
+            if ((this.PlusMinusClick != null))
+            {
+                this.PlusMinusClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnPlusMinusDblClick(object sender, _DTList8Events_PlusMinusDblClickEvent e)
+        {
+            if ((this.PlusMinusDblClick != null))
+            {
+                this.PlusMinusDblClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnRequestEditing(object sender, _DTList8Events_RequestEditingEvent e)
+        {
+            if ((this.RequestEditing != null))
+            {
+                this.RequestEditing(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellClick(object sender, _DTList8Events_GridCellClickEvent e)
+        {
+            if ((this.GridCellClick != null))
+            {
+                this.GridCellClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnItemClick(object sender, _DTList8Events_ItemClickEvent e)
+        {
+            if ((this.ItemClick != null))
+            {
+                this.ItemClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnItemQueryData(object sender, _DTList8Events_ItemQueryDataEvent e)
+        {
+            if ((this.ItemQueryData != null))
+            {
+                this.ItemQueryData(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLEDragDrop(object sender, _DTList8Events_OLEDragDropEvent e)
+        {
+            if ((this.OLEDragDrop != null))
+            {
+                this.OLEDragDrop(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLEDragOver(object sender, _DTList8Events_OLEDragOverEvent e)
+        {
+            if ((this.OLEDragOver != null))
+            {
+                this.OLEDragOver(sender, e);
+            }
+        }
+
+        internal void RaiseOnGridCellDblClick(object sender, _DTList8Events_GridCellDblClickEvent e)
+        {
+            if ((this.GridCellDblClick != null))
+            {
+                this.GridCellDblClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnItemDblClick(object sender, _DTList8Events_ItemDblClickEvent e)
+        {
+            if ((this.ItemDblClick != null))
+            {
+                this.ItemDblClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeginPage(object sender, _DTList8Events_BeginPageEvent e)
+        {
+            if ((this.BeginPage != null))
+            {
+                this.BeginPage(sender, e);
+            }
+        }
+
+        internal void RaiseOnEndPage(object sender, _DTList8Events_EndPageEvent e)
+        {
+            if ((this.EndPage != null))
+            {
+                this.EndPage(sender, e);
+            }
+        }
+    }
+
+    /// <summary>
     /// ClassInterfaceType.None keeps COM from generating a class interface for this sink, so the
     /// control reaches it only through the _DTList8Events interface it implements.
     /// </summary>
