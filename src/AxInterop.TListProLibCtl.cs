@@ -1043,12 +1043,12 @@ namespace AxTListProLibCtl {
 
         protected override void AttachInterfaces()
         {
-            this.ocx = ((TListProLibCtl._DTList8)(this.GetOcx()));
+            this.ocx = (TListProLibCtl._DTList8)this.GetOcx();
         }
 
         internal void RaiseOnPreparePage(object sender, _DTList8Events_PreparePageEvent e)
         {
-            if ((this.PreparePage != null))
+            if (this.PreparePage != null)
             {
                 this.PreparePage(sender, e);
             }
@@ -1056,7 +1056,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnAutoDragRequest(object sender, _DTList8Events_AutoDragRequestEvent e)
         {
-            if ((this.AutoDragRequest != null))
+            if (this.AutoDragRequest != null)
             {
                 this.AutoDragRequest(sender, e);
             }
@@ -1064,7 +1064,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnAutoDragComplete(object sender, _DTList8Events_AutoDragCompleteEvent e)
         {
-            if ((this.AutoDragComplete != null))
+            if (this.AutoDragComplete != null)
             {
                 this.AutoDragComplete(sender, e);
             }
@@ -1072,7 +1072,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnTitlesResize(object sender, _DTList8Events_TitlesResizeEvent e)
         {
-            if ((this.TitlesResize != null))
+            if (this.TitlesResize != null)
             {
                 this.TitlesResize(sender, e);
             }
@@ -1080,7 +1080,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnMouseWheelEvent(object sender, _DTList8Events_MouseWheelEvent e)
         {
-            if ((this.MouseWheelEvent != null))
+            if (this.MouseWheelEvent != null)
             {
                 this.MouseWheelEvent(sender, e);
             }
@@ -1088,7 +1088,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellRequestEditing(object sender, _DTList8Events_GridCellRequestEditingEvent e)
         {
-            if ((this.GridCellRequestEditing != null))
+            if (this.GridCellRequestEditing != null)
             {
                 this.GridCellRequestEditing(sender, e);
             }
@@ -1096,7 +1096,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellAfterEditing(object sender, _DTList8Events_GridCellAfterEditingEvent e)
         {
-            if ((this.GridCellAfterEditing != null))
+            if (this.GridCellAfterEditing != null)
             {
                 this.GridCellAfterEditing(sender, e);
             }
@@ -1104,7 +1104,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellEditingKeyDown(object sender, _DTList8Events_GridCellEditingKeyDownEvent e)
         {
-            if ((this.GridCellEditingKeyDown != null))
+            if (this.GridCellEditingKeyDown != null)
             {
                 this.GridCellEditingKeyDown(sender, e);
             }
@@ -1112,7 +1112,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellEditingKeyPress(object sender, _DTList8Events_GridCellEditingKeyPressEvent e)
         {
-            if ((this.GridCellEditingKeyPress != null))
+            if (this.GridCellEditingKeyPress != null)
             {
                 this.GridCellEditingKeyPress(sender, e);
             }
@@ -1120,7 +1120,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellEditingKeyUp(object sender, _DTList8Events_GridCellEditingKeyUpEvent e)
         {
-            if ((this.GridCellEditingKeyUp != null))
+            if (this.GridCellEditingKeyUp != null)
             {
                 this.GridCellEditingKeyUp(sender, e);
             }
@@ -1128,7 +1128,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellEditingChange(object sender, _DTList8Events_GridCellEditingChangeEvent e)
         {
-            if ((this.GridCellEditingChange != null))
+            if (this.GridCellEditingChange != null)
             {
                 this.GridCellEditingChange(sender, e);
             }
@@ -1136,7 +1136,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnItemEditingChange(object sender, _DTList8Events_ItemEditingChangeEvent e)
         {
-            if ((this.ItemEditingChange != null))
+            if (this.ItemEditingChange != null)
             {
                 this.ItemEditingChange(sender, e);
             }
@@ -1144,7 +1144,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnOLEStartDrag(object sender, _DTList8Events_OLEStartDragEvent e)
         {
-            if ((this.OLEStartDrag != null))
+            if (this.OLEStartDrag != null)
             {
                 this.OLEStartDrag(sender, e);
             }
@@ -1152,7 +1152,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnOLECompleteDrag(object sender, _DTList8Events_OLECompleteDragEvent e)
         {
-            if ((this.OLECompleteDrag != null))
+            if (this.OLECompleteDrag != null)
             {
                 this.OLECompleteDrag(sender, e);
             }
@@ -1160,7 +1160,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnOLEGiveFeedback(object sender, _DTList8Events_OLEGiveFeedbackEvent e)
         {
-            if ((this.OLEGiveFeedback != null))
+            if (this.OLEGiveFeedback != null)
             {
                 this.OLEGiveFeedback(sender, e);
             }
@@ -1168,7 +1168,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnOLESetData(object sender, _DTList8Events_OLESetDataEvent e)
         {
-            if ((this.OLESetData != null))
+            if (this.OLESetData != null)
             {
                 this.OLESetData(sender, e);
             }
@@ -1176,7 +1176,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnItemActivate(object sender, _DTList8Events_ItemActivateEvent e)
         {
-            if ((this.ItemActivate != null))
+            if (this.ItemActivate != null)
             {
                 this.ItemActivate(sender, e);
             }
@@ -1184,7 +1184,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnItemDeactivate(object sender, _DTList8Events_ItemDeactivateEvent e)
         {
-            if ((this.ItemDeactivate != null))
+            if (this.ItemDeactivate != null)
             {
                 this.ItemDeactivate(sender, e);
             }
@@ -1192,7 +1192,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellActivate(object sender, _DTList8Events_GridCellActivateEvent e)
         {
-            if ((this.GridCellActivate != null))
+            if (this.GridCellActivate != null)
             {
                 this.GridCellActivate(sender, e);
             }
@@ -1200,7 +1200,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellDeactivate(object sender, _DTList8Events_GridCellDeactivateEvent e)
         {
-            if ((this.GridCellDeactivate != null))
+            if (this.GridCellDeactivate != null)
             {
                 this.GridCellDeactivate(sender, e);
             }
@@ -1208,7 +1208,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridRowActivate(object sender, _DTList8Events_GridRowActivateEvent e)
         {
-            if ((this.GridRowActivate != null))
+            if (this.GridRowActivate != null)
             {
                 this.GridRowActivate(sender, e);
             }
@@ -1216,7 +1216,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridRowDeactivate(object sender, _DTList8Events_GridRowDeactivateEvent e)
         {
-            if ((this.GridRowDeactivate != null))
+            if (this.GridRowDeactivate != null)
             {
                 this.GridRowDeactivate(sender, e);
             }
@@ -1224,7 +1224,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnDragOverEx(object sender, _DTList8Events_DragOverExEvent e)
         {
-            if ((this.DragOverEx != null))
+            if (this.DragOverEx != null)
             {
                 this.DragOverEx(sender, e);
             }
@@ -1232,7 +1232,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnDragDropEx(object sender, _DTList8Events_DragDropExEvent e)
         {
-            if ((this.DragDropEx != null))
+            if (this.DragDropEx != null)
             {
                 this.DragDropEx(sender, e);
             }
@@ -1240,7 +1240,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridColumnTitleClick(object sender, _DTList8Events_GridColumnTitleClickEvent e)
         {
-            if ((this.GridColumnTitleClick != null))
+            if (this.GridColumnTitleClick != null)
             {
                 this.GridColumnTitleClick(sender, e);
             }
@@ -1248,7 +1248,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridRowTitleClick(object sender, _DTList8Events_GridRowTitleClickEvent e)
         {
-            if ((this.GridRowTitleClick != null))
+            if (this.GridRowTitleClick != null)
             {
                 this.GridRowTitleClick(sender, e);
             }
@@ -1256,7 +1256,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCornerTitleClick(object sender, _DTList8Events_GridCornerTitleClickEvent e)
         {
-            if ((this.GridCornerTitleClick != null))
+            if (this.GridCornerTitleClick != null)
             {
                 this.GridCornerTitleClick(sender, e);
             }
@@ -1264,7 +1264,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnShowTooltip(object sender, _DTList8Events_ShowTooltipEvent e)
         {
-            if ((this.ShowTooltip != null))
+            if (this.ShowTooltip != null)
             {
                 this.ShowTooltip(sender, e);
             }
@@ -1272,7 +1272,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnBeforeItemDeactivate(object sender, _DTList8Events_BeforeItemDeactivateEvent e)
         {
-            if ((this.BeforeItemDeactivate != null))
+            if (this.BeforeItemDeactivate != null)
             {
                 this.BeforeItemDeactivate(sender, e);
             }
@@ -1280,7 +1280,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnBeforeGridCellDeactivate(object sender, _DTList8Events_BeforeGridCellDeactivateEvent e)
         {
-            if ((this.BeforeGridCellDeactivate != null))
+            if (this.BeforeGridCellDeactivate != null)
             {
                 this.BeforeGridCellDeactivate(sender, e);
             }
@@ -1288,7 +1288,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnBeforeGridRowDeactivate(object sender, _DTList8Events_BeforeGridRowDeactivateEvent e)
         {
-            if ((this.BeforeGridRowDeactivate != null))
+            if (this.BeforeGridRowDeactivate != null)
             {
                 this.BeforeGridRowDeactivate(sender, e);
             }
@@ -1296,7 +1296,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnMouseDownEvent(object sender, _DTList8Events_MouseDownEvent e)
         {
-            if ((this.MouseDownEvent != null))
+            if (this.MouseDownEvent != null)
             {
                 this.MouseDownEvent(sender, e);
             }
@@ -1304,7 +1304,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnMouseMoveEvent(object sender, _DTList8Events_MouseMoveEvent e)
         {
-            if ((this.MouseMoveEvent != null))
+            if (this.MouseMoveEvent != null)
             {
                 this.MouseMoveEvent(sender, e);
             }
@@ -1312,7 +1312,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnMouseUpEvent(object sender, _DTList8Events_MouseUpEvent e)
         {
-            if ((this.MouseUpEvent != null))
+            if (this.MouseUpEvent != null)
             {
                 this.MouseUpEvent(sender, e);
             }
@@ -1320,7 +1320,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnKeyDownEvent(object sender, _DTList8Events_KeyDownEvent e)
         {
-            if ((this.KeyDownEvent != null))
+            if (this.KeyDownEvent != null)
             {
                 this.KeyDownEvent(sender, e);
             }
@@ -1328,7 +1328,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnKeyPressEvent(object sender, _DTList8Events_KeyPressEvent e)
         {
-            if ((this.KeyPressEvent != null))
+            if (this.KeyPressEvent != null)
             {
                 this.KeyPressEvent(sender, e);
             }
@@ -1336,7 +1336,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnKeyUpEvent(object sender, _DTList8Events_KeyUpEvent e)
         {
-            if ((this.KeyUpEvent != null))
+            if (this.KeyUpEvent != null)
             {
                 this.KeyUpEvent(sender, e);
             }
@@ -1344,7 +1344,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnPictureClick(object sender, System.EventArgs e)
         {
-            if ((this.PictureClick != null))
+            if (this.PictureClick != null)
             {
                 this.PictureClick(sender, e);
             }
@@ -1352,7 +1352,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnPictureDblClick(object sender, System.EventArgs e)
         {
-            if ((this.PictureDblClick != null))
+            if (this.PictureDblClick != null)
             {
                 this.PictureDblClick(sender, e);
             }
@@ -1360,7 +1360,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            if ((this.ClickEvent != null))
+            if (this.ClickEvent != null)
             {
                 this.ClickEvent(sender, e);
             }
@@ -1368,7 +1368,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.DblClick != null))
+            if (this.DblClick != null)
             {
                 this.DblClick(sender, e);
             }
@@ -1376,7 +1376,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnHScroll(object sender, _DTList8Events_HScrollEvent e)
         {
-            if ((this.HScroll != null))
+            if (this.HScroll != null)
             {
                 this.HScroll(sender, e);
             }
@@ -1384,7 +1384,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnVScroll(object sender, _DTList8Events_VScrollEvent e)
         {
-            if ((this.VScroll != null))
+            if (this.VScroll != null)
             {
                 this.VScroll(sender, e);
             }
@@ -1392,7 +1392,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnAfterEditing(object sender, _DTList8Events_AfterEditingEvent e)
         {
-            if ((this.AfterEditing != null))
+            if (this.AfterEditing != null)
             {
                 this.AfterEditing(sender, e);
             }
@@ -1400,7 +1400,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnEditingKeyDown(object sender, _DTList8Events_EditingKeyDownEvent e)
         {
-            if ((this.EditingKeyDown != null))
+            if (this.EditingKeyDown != null)
             {
                 this.EditingKeyDown(sender, e);
             }
@@ -1408,7 +1408,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnEditingKeyPress(object sender, _DTList8Events_EditingKeyPressEvent e)
         {
-            if ((this.EditingKeyPress != null))
+            if (this.EditingKeyPress != null)
             {
                 this.EditingKeyPress(sender, e);
             }
@@ -1416,7 +1416,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnEditingKeyUp(object sender, _DTList8Events_EditingKeyUpEvent e)
         {
-            if ((this.EditingKeyUp != null))
+            if (this.EditingKeyUp != null)
             {
                 this.EditingKeyUp(sender, e);
             }
@@ -1424,7 +1424,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnCollapse(object sender, _DTList8Events_CollapseEvent e)
         {
-            if ((this.Collapse != null))
+            if (this.Collapse != null)
             {
                 this.Collapse(sender, e);
             }
@@ -1432,7 +1432,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnExpandEvent(object sender, _DTList8Events_ExpandEvent e)
         {
-            if ((this.ExpandEvent != null))
+            if (this.ExpandEvent != null)
             {
                 this.ExpandEvent(sender, e);
             }
@@ -1440,7 +1440,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnMarkClick(object sender, _DTList8Events_MarkClickEvent e)
         {
-            if ((this.MarkClick != null))
+            if (this.MarkClick != null)
             {
                 this.MarkClick(sender, e);
             }
@@ -1448,7 +1448,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnMarkDblClick(object sender, _DTList8Events_MarkDblClickEvent e)
         {
-            if ((this.MarkDblClick != null))
+            if (this.MarkDblClick != null)
             {
                 this.MarkDblClick(sender, e);
             }
@@ -1456,7 +1456,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnPlusMinusClick(object sender, _DTList8Events_PlusMinusClickEvent e)
         {
-            if ((this.PlusMinusClick != null))
+            if (this.PlusMinusClick != null)
             {
                 this.PlusMinusClick(sender, e);
             }
@@ -1464,7 +1464,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnPlusMinusDblClick(object sender, _DTList8Events_PlusMinusDblClickEvent e)
         {
-            if ((this.PlusMinusDblClick != null))
+            if (this.PlusMinusDblClick != null)
             {
                 this.PlusMinusDblClick(sender, e);
             }
@@ -1472,7 +1472,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnRequestEditing(object sender, _DTList8Events_RequestEditingEvent e)
         {
-            if ((this.RequestEditing != null))
+            if (this.RequestEditing != null)
             {
                 this.RequestEditing(sender, e);
             }
@@ -1480,7 +1480,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellClick(object sender, _DTList8Events_GridCellClickEvent e)
         {
-            if ((this.GridCellClick != null))
+            if (this.GridCellClick != null)
             {
                 this.GridCellClick(sender, e);
             }
@@ -1488,7 +1488,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnItemClick(object sender, _DTList8Events_ItemClickEvent e)
         {
-            if ((this.ItemClick != null))
+            if (this.ItemClick != null)
             {
                 this.ItemClick(sender, e);
             }
@@ -1496,7 +1496,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnItemQueryData(object sender, _DTList8Events_ItemQueryDataEvent e)
         {
-            if ((this.ItemQueryData != null))
+            if (this.ItemQueryData != null)
             {
                 this.ItemQueryData(sender, e);
             }
@@ -1504,7 +1504,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnOLEDragDrop(object sender, _DTList8Events_OLEDragDropEvent e)
         {
-            if ((this.OLEDragDrop != null))
+            if (this.OLEDragDrop != null)
             {
                 this.OLEDragDrop(sender, e);
             }
@@ -1512,7 +1512,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnOLEDragOver(object sender, _DTList8Events_OLEDragOverEvent e)
         {
-            if ((this.OLEDragOver != null))
+            if (this.OLEDragOver != null)
             {
                 this.OLEDragOver(sender, e);
             }
@@ -1520,7 +1520,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnGridCellDblClick(object sender, _DTList8Events_GridCellDblClickEvent e)
         {
-            if ((this.GridCellDblClick != null))
+            if (this.GridCellDblClick != null)
             {
                 this.GridCellDblClick(sender, e);
             }
@@ -1528,7 +1528,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnItemDblClick(object sender, _DTList8Events_ItemDblClickEvent e)
         {
-            if ((this.ItemDblClick != null))
+            if (this.ItemDblClick != null)
             {
                 this.ItemDblClick(sender, e);
             }
@@ -1536,7 +1536,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnBeginPage(object sender, _DTList8Events_BeginPageEvent e)
         {
-            if ((this.BeginPage != null))
+            if (this.BeginPage != null)
             {
                 this.BeginPage(sender, e);
             }
@@ -1544,7 +1544,7 @@ namespace AxTListProLibCtl {
 
         internal void RaiseOnEndPage(object sender, _DTList8Events_EndPageEvent e)
         {
-            if ((this.EndPage != null))
+            if (this.EndPage != null)
             {
                 this.EndPage(sender, e);
             }
