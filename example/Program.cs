@@ -11,6 +11,12 @@ namespace AxTListProLibCtl.Example
     {
         public static void Main(string[] args)
         {
+            if (args.Length == 0)
+            {
+                Console.WriteLine("Usage: Example <caption> <item>...");
+                return;
+            }
+
             AxTList list = new AxTList();
             try
             {
