@@ -28,9 +28,8 @@ namespace AxTListProLibCtl
                     throw new AxHost.InvalidActiveXStateException("PictureMark", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // The control hands back a COM picture, and GetPictureFromIPicture turns it into a
-                // managed Image. The cast assumes the conversion yields an Image or null, so a
-                // null picture reaches the caller as null.
-                return (Image)GetPictureFromIPicture(this.ocx.PictureMark);
+                // managed Image, and a null picture reaches the caller as null.
+                return GetPictureFromIPicture(this.ocx.PictureMark);
             }
             // Setting follows the same rule as getting: no forwarding, and the exception reports
             // PropertySet instead.
@@ -335,7 +334,7 @@ namespace AxTListProLibCtl
                 }
                 // GetColorFromOleColor translates the OLE colour number into a Color. System
                 // colour values come back as the matching system Color, not as a fixed RGB value.
-                return (Color)AxHost.GetColorFromOleColor(this.ocx.BackColor);
+                return AxHost.GetColorFromOleColor(this.ocx.BackColor);
             }
             set
             {
@@ -343,9 +342,9 @@ namespace AxTListProLibCtl
                 {
                     throw new AxHost.InvalidActiveXStateException("CtlBackColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                // GetOleColorFromColor goes the other way. The cast to uint matches the unsigned
-                // type the control's interface uses for BackColor.
-                this.ocx.BackColor = (uint)AxHost.GetOleColorFromColor(value);
+                // GetOleColorFromColor goes the other way, to the unsigned type the control's
+                // interface uses for BackColor.
+                this.ocx.BackColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -604,7 +603,7 @@ namespace AxTListProLibCtl
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(this.ocx.MouseIcon);
+                return GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             set
             {
@@ -703,7 +702,7 @@ namespace AxTListProLibCtl
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureClosed", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(this.ocx.PictureClosed);
+                return GetPictureFromIPicture(this.ocx.PictureClosed);
             }
             set
             {
@@ -724,7 +723,7 @@ namespace AxTListProLibCtl
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureInverted", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(this.ocx.PictureInverted);
+                return GetPictureFromIPicture(this.ocx.PictureInverted);
             }
             set
             {
@@ -745,7 +744,7 @@ namespace AxTListProLibCtl
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureLeaf", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(this.ocx.PictureLeaf);
+                return GetPictureFromIPicture(this.ocx.PictureLeaf);
             }
             set
             {
